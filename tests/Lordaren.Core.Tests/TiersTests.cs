@@ -1,4 +1,5 @@
 using System;
+using GallaTor.Domain.Models;
 using Lordaren.Core.DataModels;
 using Lordaren.Core.Models;
 using Xunit;
@@ -7,6 +8,9 @@ namespace Lordaren.Core.Tests
 {
     public class TiersTests
     {
+        private static string[] Champs(IAdresse a) => new[] { a.Destinataire1, a.Destinataire2, a.ComplAdresse, a.AdresseVoie,
+            a.DistribSpeciale, a.CPostal, a.Commune, a.Pays, a.Tel1, a.Tel2, a.Fax, a.Mail, a.Divers };
+
         [Fact]
         public void TiersModel_AdresseSuitLesChampsDuTiers()
         {
@@ -20,9 +24,7 @@ namespace Lordaren.Core.Tests
 
             var courrier = tiers.AdresseCourrier;
             Assert.Equal(new[] { "d1", "d2", "ca", "av", "ds", "cp", "co", "pa", "t1", "t2", "fx", "ml", "" },
-                new[] { courrier.Destinataire1, courrier.Destinataire2, courrier.ComplAdresse, courrier.AdresseVoie,
-                    courrier.DistribSpeciale, courrier.CPostal, courrier.Commune, courrier.Pays,
-                    courrier.Tel1, courrier.Tel2, courrier.Fax, courrier.Mail, courrier.Divers });
+                Champs(courrier));
 
             tiers.Commune = "nouvelle";
             Assert.Equal("nouvelle", tiers.AdresseCourrier.Commune);
@@ -44,9 +46,7 @@ namespace Lordaren.Core.Tests
             foreach (var adresse in new[] { tiers.AdresseCourrier, tiers.AdresseFacturation })
             {
                 Assert.Equal(new[] { "d1", "d2", null, "av", null, "cp", "co", "pa", null, null, null, "ml", "" },
-                    new[] { adresse.Destinataire1, adresse.Destinataire2, adresse.ComplAdresse, adresse.AdresseVoie,
-                        adresse.DistribSpeciale, adresse.CPostal, adresse.Commune, adresse.Pays,
-                        adresse.Tel1, adresse.Tel2, adresse.Fax, adresse.Mail, adresse.Divers });
+                    Champs(adresse));
             }
         }
     }
